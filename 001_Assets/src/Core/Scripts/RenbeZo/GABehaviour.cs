@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace RenbeZo
+{
+	public class GABehaviour : MonoBehaviour
+	{
+	}
+}

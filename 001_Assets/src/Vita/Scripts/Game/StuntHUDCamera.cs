@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class StuntHUDCamera : CustomMonoBehaviour {
+  protected override void Start() {
+  }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class StuntImageLUT : ScriptableObject
+{
+
+  public Material[] m_Material;
+
+}

@@ -1,0 +1,19 @@
+/// <summary>
+/// Broadcast for pause menu options.
+/// </summary>
+public class PauseMenuBroadcast : GenericBroadcast<PauseMenuBroadcast.Content>
+{
+    public PauseMenuBroadcast(PauseMenuBroadcast.Content content)
+    {
+    }
+
+    public enum Content : int
+    {
+        None,
+        Continue,
+        Restart,
+        Settings,
+        Garage,
+        MainMenu
+    }
+}

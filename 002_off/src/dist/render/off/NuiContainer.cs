@@ -1,0 +1,12 @@
+//
+// NuiContainer.cs
+//
+
+using UnityEngine;
+
+public class NuiContainer : NuiBaseControl
+{
+    public NuiContainer()
+    {
+    }
+}
