@@ -18,7 +18,8 @@ static public class CarPartData
 	public enum vehicleClasses {
 		C_Compact,
 		C_Sports,
-		C_Utility
+		C_Utility,
+		cruiser
 	}
 
 	public enum specialType {
@@ -122,5 +123,9 @@ static public class CarPartData
 	public static void PreParseTG_CarAssets(TextAsset file)
 	{
 
+	}
+
+	public static void SelectPart(carpartType partType, vehicleClasses vehicleClass, int index, int level)
+	{
 	}
 }

@@ -1,5 +1,3 @@
-using ea.unity3d;
-using Cytera.Valnolix.Common;
 using System.Xml.Serialization;
 using UnityEngine;
 

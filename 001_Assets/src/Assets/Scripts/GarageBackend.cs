@@ -1,6 +1,3 @@
-using ea.unity3d;
-using Cytera.Valnolix.Common;
-using Cytera.Valnolix.MiniMonster;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

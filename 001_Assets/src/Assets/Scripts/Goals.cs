@@ -1,8 +1,3 @@
-using ea.unity3d;
-using Cytera.Valnolix.Common;
-using Cytera.Valnolix.CrashTag;
-using Cytera.Valnolix.MiniMonster;
-using Cytera.MobileNUI;
 using System.Xml.Serialization;
 using UnityEngine;
 

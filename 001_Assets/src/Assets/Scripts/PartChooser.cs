@@ -1,4 +1,3 @@
-using Cytera.MobileNUI;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -182,6 +181,10 @@ public class PartChooser : CustomMonoBehaviour
     }
 
     protected virtual void Update()
+    {
+    }
+
+    public void RepositionCarParts()
     {
     }
 

@@ -1,4 +1,3 @@
-using Cytera.MobileNUI;
 using System;
 using UnityEngine;
 
@@ -73,6 +72,10 @@ public class PartProperties : CustomMonoBehaviour
     }
 
     protected virtual void Update()
+    {
+    }
+
+    public void UpdatePartProperties()
     {
     }
 

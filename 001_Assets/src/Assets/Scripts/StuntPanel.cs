@@ -1,4 +1,3 @@
-using Cytera.MobileNUI;
 using UnityEngine;
 
 public class StuntPanel : CustomMonoBehaviour

@@ -26,7 +26,10 @@ namespace RenbeZo
 		STARTED = 1,
 		COMPLETE_SUCCESS = 2,
 		COMPLETE_FAILED = 3,
-		ABORTED = 4
+		ABORTED = 4,
+		COMPLETED = COMPLETE_SUCCESS,
+		FAILED = COMPLETE_FAILED,
+		OPEN = 5
 	}
 
 	public enum GA_HAS_VERSION_FLAG : byte
@@ -44,5 +47,13 @@ namespace RenbeZo
 	{
 		CONTINUOUS    = 0,
 		BURST         = 1
+	}
+	public enum GA_ENGAGE_MODE
+	{
+	}
+	public enum GA_GENDER
+	{
+		MALE,
+		FEMALE
 	}
 }

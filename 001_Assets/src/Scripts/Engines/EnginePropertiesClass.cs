@@ -49,4 +49,16 @@ public class EnginePropertiesClass : MonoBehaviour
 	public int highSweetSpot;
 
 	public int ID;
+
+	public float espec;
+
+	public float drag;
+
+	public float grip;
+
+	public Vector2[] AccPoint = new Vector2[4];
+
+	public float revs;
+
+	public int gears;
 }

@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 
-using Unicode;
 
 public static partial class StuntDataManager {
   public enum StuntCostType { Coins = 0, Dollars, Free };

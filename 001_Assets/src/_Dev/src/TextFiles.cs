@@ -1,5 +1,5 @@
 using UnityEngine;
-using Downloader;
+using static Downloader;
 
 //there's a couple of different external-files text loaders/parsers.
 //this is the one I'm using for StuntDataManager, because it lets us control
@@ -22,5 +22,13 @@ public class TextFiles : MonoBehaviour {
 
   public void ParseAll ()
   {
+    m_TextFilesAssetToUse = m_TextFilesAsset;
+    IdToSceneMap.Parse(m_TextFilesAssetToUse.idToSceneMap);
+    CarPartData.PreParseTG_CarAssets(m_TextFilesAssetToUse.carAssets);
+    ExchangeData.Parse(m_TextFilesAssetToUse.exchange);
+    Goals.PreParseTGGoals(m_TextFilesAssetToUse.goals);
+    StuntDataManager.PreParseTGStunts(m_TextFilesAssetToUse.stunts);
+    VFtoXP.PreParseTG_ViewerstoXPlink(m_TextFilesAssetToUse.viewersToXPLink);
+    Dravevia.TextHandler.Parse(m_TextFilesAssetToUse.translations);
   }
 }

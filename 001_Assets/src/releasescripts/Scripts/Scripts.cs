@@ -1,4 +1,3 @@
-using Unicode;
 using Dravevia;
 using UnityEngine;
 

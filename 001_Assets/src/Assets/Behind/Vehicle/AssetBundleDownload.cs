@@ -5,6 +5,10 @@ public class AssetBundleDownload : Download
     protected int m_Version;
     protected AssetBundle m_AssetBundle;
 
+    public AssetBundleDownload(string url, Downloader downloader) : base(url, downloader)
+    {
+    }
+
     // Public functions
 
     public override void Start()

@@ -12,6 +12,7 @@ public class CarAddOnManager : CustomMonoBehaviour
 
 	protected virtual void Start()
 	{
+		m_AddOns = new List<CarAddOn>();
 	}
 	protected virtual void OnDestroy()
 	{

@@ -61,7 +61,40 @@ public class Stunt
 	public enum Measure
 	{
 		Metre,
-		Second
+		Second,
+		Fastest,
+		TopSpeed,
+		TotalAirTime,
+		NumFlagsCollected,
+		LongestJump,
+		HighestJump,
+		TargetsHit,
+		RampsHit,
+		BoostsHit,
+		AccuracyFans,
+		FuelPercentageAtFinish,
+		LogosHit,
+		TotalAirTimeInLongestJump,
+		BonusPoints,
+		Distance
+	}
+	
+	public enum StuntType
+	{
+		TimeTrialsTimed,
+		TimeTrialUnlimitedLaps,
+		LandingTimed,
+		LandingCollectFlags,
+		Driving,
+		Jump,
+		ImpalingProps,
+		Boost,
+		TimedEnduro,
+		TargetZones,
+		LongJump,
+		LogoThemedStunts,
+		DistWithTricks,
+		Distance
 	}
 	
 	public State	state;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Dravevia;
 
 public class InStuntHud : MonoBehaviour
 {
@@ -195,18 +196,20 @@ public class InStuntHud : MonoBehaviour
 		m_PermitsText=(NuiText)m_Root.FindElement( "HudPermitsText" );
 		m_DamageText=(NuiText)m_Root.FindElement( "HudDamageText" );
 
+		CreateDigitalButtons();
+
 		m_ResultText=new NuiText[2];
 		m_ResultText[0]=(NuiText)m_Root.FindElement( "ResultText0" );
 		m_ResultText[1]=(NuiText)m_Root.FindElement( "ResultText1" );
 
 		FAIL="FAIL";
-		Localisation.component.GetString( "FAIL", out FAIL );
+		FAIL = TextHandler.GetString( "FAIL" );
 	
 		SUCCESS="SUCCESS";
-		Localisation.component.GetString( "SUCCESS", out SUCCESS );
+		SUCCESS = TextHandler.GetString( "SUCCESS" );
 	
 		STUNTCOMPLETED="";
-		Localisation.component.GetString( "STUNTCOMPLETED", out STUNTCOMPLETED );
+		STUNTCOMPLETED = TextHandler.GetString( "STUNTCOMPLETED" );
 	
 	}
 	

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Dravevia;
 
 public class InStuntScoreboard : MonoBehaviour
 {
@@ -163,9 +164,9 @@ public class InStuntScoreboard : MonoBehaviour
 		m_mtype=(int)Stunt.Measure.Metre;
 
 		SCORE="SCORE";
-		Localisation.component.GetString( "SCORE", out SCORE );
+		SCORE = TextHandler.GetString( "SCORE" );
 		BEST="BEST";
-		Localisation.component.GetString( "BEST", out BEST );
+		BEST = TextHandler.GetString( "BEST" );
 	}
 	
 	void Update()

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Dravevia;
 
 //
 // Lessons
@@ -65,6 +66,9 @@ public class Lessons : CustomMonoBehaviour, IBroadcastListener
 		m_PreviousButton=(NuiButton)m_Root.FindElement( "PreviousButton" );
 		m_NextButton=(NuiButton)m_Root.FindElement( "NextButton" );
 		m_PlayButton=(NuiButton)m_Root.FindElement( "PlayButton" );
+		m_PreviousButton.onNuiButton=delegate { PreviousPicture(); };
+		m_NextButton.onNuiButton=delegate { NextPicture(); };
+		m_PlayButton.onNuiButton=OnPlayLessons_NuiButton;
 		
         m_Title=(NuiText)m_Root.FindElement("LessonTitle");
 		
@@ -91,11 +95,11 @@ public class Lessons : CustomMonoBehaviour, IBroadcastListener
 		setupLessonText();
 
 		// Localise the buttons
-		Localisation.component.GetString( "Play", out PLAY );
+		PLAY = TextHandler.GetString( "Play" );
 		m_PlayButton.text = PLAY; 
-		Localisation.component.GetString( "Previous", out PREVIOUS );
+		PREVIOUS = TextHandler.GetString( "Previous" );
 		m_PreviousButton.text = PREVIOUS; 
-		Localisation.component.GetString( "Next", out NEXT );
+		NEXT = TextHandler.GetString( "Next" );
 		m_NextButton.text = NEXT; 
 		
 	}
@@ -166,7 +170,7 @@ public class Lessons : CustomMonoBehaviour, IBroadcastListener
 			if(m_numtexts>1){
 				m_text[jj].ZOrderAdjust=-2;
 				if(jj>0){
-					m_text[jj].scale=20.0f/24.0f;
+					m_text[jj].scale=new Vector2( 20.0f/24.0f, 20.0f/24.0f );
 				}			
 			}
 		}

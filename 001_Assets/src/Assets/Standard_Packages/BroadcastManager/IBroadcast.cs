@@ -6,6 +6,12 @@
 
 using UnityEngine;
 
+// Marks what a BroadcastManager can relay
+
+public interface IBroadcast
+{
+}
+
 // Convenience classes
 
 public abstract class EmptyBroadcast : IBroadcast

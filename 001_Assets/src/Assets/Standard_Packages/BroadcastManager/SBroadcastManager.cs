@@ -109,6 +109,10 @@ public class BroadcastManager: MonoBehaviour
             }
         }
     }
+    public void Broadcast(string broadcastName, IBroadcast broadcast)
+    {
+        m_Queue.Enqueue(new DictionaryEntry(broadcastName, broadcast));
+    }
     public void AttachListener(IBroadcastListener listener, string broadcastName)
     {
         Dev.Assert(listener!=null);

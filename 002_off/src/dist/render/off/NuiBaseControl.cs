@@ -18,13 +18,18 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
 
     protected Sprite[]          m_Sprites;
     protected NuiControlRenderer m_Renderer;
-    protected List<NuiBaseControl> m_Children;
+    protected List<NuiBaseControl> m_Children   = new List<NuiBaseControl>();
 
     private bool                m_SyncRequired;
     protected Nui.HorizontalAnchor m_HorizontalAnchor;
     protected Nui.VerticalAnchor   m_VerticalAnchor;
     protected float             m_Depth;
-    protected Color             m_Colour;
+    protected Color             m_Colour            = Color.white;
+    protected Vector2           m_Size;
+    protected Vector2           m_Scale             = new Vector2(1, 1);
+    protected Vector2           m_LocalPosition;
+    protected float             m_LocalRotation;
+    protected int               m_ZOrderAdjust;
 
     protected NuiBaseControl    m_Parent;
     protected bool              m_Hidden;
@@ -33,6 +38,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
 
     protected NuiBaseControl()
     {
+        m_InstanceId = m_NextInstanceId++;
     }
 
     public event EventHandler onHiddenChanged;
@@ -45,6 +51,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_MultiTouch = value;
         }
     }
 
@@ -52,6 +59,8 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Size = value;
+            SyncRequired(false);
         }
     }
 
@@ -59,6 +68,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_HorizontalAnchor = value;
         }
     }
 
@@ -66,6 +76,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_VerticalAnchor = value;
         }
     }
 
@@ -80,6 +91,8 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Scale = value;
+            SyncRequired(false);
         }
     }
 
@@ -87,6 +100,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Depth = value;
         }
     }
 
@@ -94,6 +108,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Colour = value;
         }
     }
 
@@ -101,6 +116,8 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_LocalPosition = value;
+            SyncRequired(true);
         }
     }
 
@@ -108,6 +125,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_LocalRotation = value;
         }
     }
 
@@ -115,6 +133,16 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            if (m_Parent != null)
+            {
+                m_Parent.m_Children.Remove(this);
+            }
+            m_Parent = value;
+            if (m_Parent != null)
+            {
+                m_Parent.m_Children.Add(this);
+            }
+            SyncRequired(true);
         }
     }
 
@@ -122,6 +150,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Hidden = value;
         }
     }
 
@@ -129,6 +158,11 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            hidden = value;
+            foreach (NuiBaseControl child in m_Children)
+            {
+                child.hiddenRecursive = value;
+            }
         }
     }
 
@@ -136,6 +170,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Disabled = value;
         }
     }
 
@@ -143,6 +178,11 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            disabled = value;
+            foreach (NuiBaseControl child in m_Children)
+            {
+                child.disabledRecursive = value;
+            }
         }
     }
 
@@ -150,6 +190,7 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            m_Locked = value;
         }
     }
 
@@ -157,11 +198,40 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
+            locked = value;
+            foreach (NuiBaseControl child in m_Children)
+            {
+                child.lockedRecursive = value;
+            }
+        }
+    }
+
+    public bool visible
+    {
+        set
+        {
+            hidden = !value;
+        }
+    }
+
+    public int ZOrderAdjust
+    {
+        set
+        {
+            m_ZOrderAdjust = value;
         }
     }
 
     protected void SyncRequired(bool syncChildren)
     {
+        m_SyncRequired = true;
+        if (syncChildren)
+        {
+            foreach (NuiBaseControl child in m_Children)
+            {
+                child.SyncRequired(true);
+            }
+        }
     }
 
     protected virtual void Sync()
@@ -170,6 +240,8 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
 
     protected override void Awake()
     {
+        m_Transform = transform;
+        FindChildren();
     }
 
     protected virtual void Update()
@@ -178,6 +250,72 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
 
     protected void FindChildren()
     {
+        AdoptControlsUnder(m_Transform);
+    }
+
+    private void AdoptControlsUnder(Transform t)
+    {
+        for (int i = 0; i < t.childCount; ++i)
+        {
+            NuiBaseControl control = t.GetChild(i).GetComponent<NuiBaseControl>();
+            if (control != null)
+            {
+                control.parent = this;
+            }
+            else
+            {
+                AdoptControlsUnder(t.GetChild(i));
+            }
+        }
+    }
+
+    // The sum of localPosition up the parent chain, its size times its scale
+    protected Rect ScreenRect()
+    {
+        Vector2 position = Vector2.zero;
+        for (NuiBaseControl control = this; control != null; control = control.m_Parent)
+        {
+            position += control.m_LocalPosition;
+        }
+        return new Rect(position.x, position.y, m_Size.x * m_Scale.x, m_Size.y * m_Scale.y);
+    }
+
+    // Hands a touch to the touch boxes of this control and its children, unless hidden
+    protected void DispatchTouch(CustomTouch touch)
+    {
+        if (m_Hidden)
+        {
+            return;
+        }
+        if (m_SyncRequired)
+        {
+            m_SyncRequired = false;
+            Sync();
+        }
+        if (m_TouchBoxes != null && !m_Disabled && !m_Locked)
+        {
+            foreach (TouchBox box in m_TouchBoxes)
+            {
+                box.HandleTouch(touch);
+            }
+        }
+        foreach (NuiBaseControl child in m_Children.ToArray())
+        {
+            child.DispatchTouch(touch);
+        }
+    }
+
+    protected NuiBaseControl FindDescendant(string name)
+    {
+        foreach (NuiBaseControl child in m_Children)
+        {
+            NuiBaseControl found = child.name == name ? child : child.FindDescendant(name);
+            if (found != null)
+            {
+                return found;
+            }
+        }
+        return null;
     }
 
     public delegate void EventHandler(NuiBaseControl sender);

@@ -7,6 +7,7 @@ using UnityEngine;
 public class NuiMultiPicture : NuiPicture
 {
     protected int   m_TextureIndex;
+    protected bool  m_Flashing;
 
     public NuiMultiPicture()
     {
@@ -16,6 +17,14 @@ public class NuiMultiPicture : NuiPicture
     {
         set
         {
+        }
+    }
+
+    public bool flashing
+    {
+        set
+        {
+            m_Flashing = value;
         }
     }
 

@@ -43,6 +43,8 @@ public class NuiMultilineText : NuiBaseControl
     {
         set
         {
+            m_Text = value;
+            m_TextChanged = true;
         }
     }
 

@@ -9,6 +9,9 @@ public class NuiText : NuiBaseControl
     protected bool      m_TextChanged;
     protected float     m_Spacing;
     protected string    m_Text;
+    protected NuiTransform.Direction m_HorizontalAlignment;
+    protected NuiTransform.Direction m_VerticalAlignment;
+    protected bool      m_Tiled;
 
     public NuiText()
     {
@@ -25,7 +28,38 @@ public class NuiText : NuiBaseControl
     {
         set
         {
+            m_Text = value;
+            m_TextChanged = true;
         }
+    }
+
+    public string labelText
+    {
+        set
+        {
+            text = value;
+        }
+    }
+
+    public void SetText(string text)
+    {
+        this.text = text;
+    }
+
+    public void SetPosition(Point position)
+    {
+        localPosition = new Vector2(position.x, position.y);
+    }
+
+    public void SetAlignment(NuiTransform.Direction horizontal, NuiTransform.Direction vertical)
+    {
+        m_HorizontalAlignment = horizontal;
+        m_VerticalAlignment = vertical;
+    }
+
+    public void SetTiled(bool tiled)
+    {
+        m_Tiled = tiled;
     }
 
     protected void SyncSprites()

@@ -17,6 +17,8 @@ public partial class NuiTextButton : NuiText
     {
     }
 
+    public delegate void TouchEventHandler(NuiTextButton sender, CustomTouch touch);
+
     public event TouchEventHandler onTouchBegan;
 
     public event TouchEventHandler onTouchEnded;

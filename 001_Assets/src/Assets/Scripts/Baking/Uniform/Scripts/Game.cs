@@ -1,6 +1,5 @@
 using System.Collections;
 using UnityEngine;
-using FullSerializer;
 using System;
 using System.Collections.Generic;
 
@@ -44,6 +43,12 @@ public class Game : CustomMonoBehaviour, IBroadcastListener
 
 	// Events
 	///////////////////////////////////////////////////////////////////////////////////
+	protected override void Start()
+	{
+		m_TextFiles = GetComponent<TextFiles>();
+		m_TextFiles.ParseAll();
+	}
+
 	protected virtual void Update() {}
 
 	protected virtual void OnDestroy() {}

@@ -41,6 +41,10 @@ public static class GarageHelper
 		}
 	}
 
+	public static void BuyPart( CarPartData.carpartType partType, CarPartData.vehicleClasses vehicleClass, int index, int level, BankAccount.BalanceType balance )
+	{
+	}
+
 	#endregion
 
 	#region Private Functions

@@ -69,27 +69,27 @@ public class NewTopGarageMenuPage : NewMenuPage
 	{
 		CarPartData.SelectPart( partType, m_VehicleClass, index, level );
 
-		Refresh();
+		UpdatePage();
 	}
 
 	void OnBuyPart( CarPartData.carpartType partType, int index, int level )
 	{
 		BankAccount.BalanceType balance = BankAccount.BalanceType.Money;
 		
-		if( partType == CarPartData.carpartType.cartype )
+		if( partType == CarPartData.carpartType.T_Chassis )
 		{
 			balance = BankAccount.BalanceType.Keys;
 		}
 
 		GarageHelper.BuyPart( partType, m_VehicleClass, index, level, balance );
 		
-		Refresh();		
+		UpdatePage();		
 	}
 
 	void OnShowBuyPanel( bool buyAllowed, CarPartData.carpartType partType, int index, int level )
 	{
 		PlayerData.tutorial tutorialData = PlayerData.GetTutorialFlags();
-		if(  partType == CarPartData.carpartType.cartype && level > 0 && tutorialData == PlayerData.tutorial.body_customisable )
+		if(  partType == CarPartData.carpartType.T_Chassis && level > 0 && tutorialData == PlayerData.tutorial.body_customisable )
 		{
 			TutorialManager.instance.TriggerEvent( TutorialManager.Event.CUSTOMISEENGINE_KEY_OUT, this.m_PartProperties.gameObject );
 		}
@@ -125,10 +125,10 @@ public class NewTopGarageMenuPage : NewMenuPage
 	private void CreatePage()
 	{
 		m_LocationBar.onSelectedLocationChanged += OnSelectedLocationChanged;
-		m_PartProperties.OnPartUsedHandler = OnUsePart;
-		m_PartProperties.OnShowBuyPanelHandler = OnShowBuyPanel;
-		m_PartProperties.OnHideBuyPanelHandler = OnHideBuyPanel;
-		m_PartProperties.OnPartBoughtHandler = OnBuyPart;
+		m_PartChooser.onUsePart += OnUsePart;
+		m_PartChooser.onShowBuyPanel += OnShowBuyPanel;
+		m_PartChooser.onHideBuyPanel += OnHideBuyPanel;
+		m_PartChooser.onBuyPart += OnBuyPart;
 
 		if( m_PartPropertiesInfoPopup != null )
 		{

@@ -17,6 +17,18 @@ public class MainMenu : CustomMonoBehaviour, IBroadcastListener
     private int m_stuntscompletedyesterday;
     private static GameObject m_GameObject = null;
 
+    public static MainMenu instance
+    {
+        get
+        {
+            return m_Component;
+        }
+    }
+
+    public void FindPageAndShow(System.Type pageType)
+    {
+    }
+
     public void WelcomePopupBoxHasBeenShown()
     {
     }

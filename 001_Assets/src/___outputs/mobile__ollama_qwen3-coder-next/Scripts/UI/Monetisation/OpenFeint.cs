@@ -1,7 +1,7 @@
 /// <summary>
 /// OpenFeint client interface (external SDK wrapper).
 /// </summary>
-public class OpenFeint
+public partial class OpenFeint
 {
     /// <summary>
     /// OpenFeint dashboard page identifiers.

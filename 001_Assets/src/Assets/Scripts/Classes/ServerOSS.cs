@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class ServerOSS : MonoBehaviour
+{
+	public void Validate()
+	{
+	}
+}

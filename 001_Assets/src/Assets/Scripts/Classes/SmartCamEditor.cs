@@ -1,0 +1,8 @@
+//
+// SmartCamEditor
+//
+
+public static class SmartCamEditor
+{
+	public static bool aprilFools;
+}

@@ -1,0 +1,8 @@
+public class BankAccount
+{
+	public enum BalanceType
+	{
+		Money,
+		Keys
+	}
+}

@@ -1,0 +1,4 @@
+public static class GameData
+{
+	public static string[] StuntIds;
+}

@@ -1,0 +1,6 @@
+public static class Navigation
+{
+	public static void NavigateTo( string id )
+	{
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PartPropertiesInfoPopup : MonoBehaviour
+{
+	public event System.Action InfoClicked;
+}

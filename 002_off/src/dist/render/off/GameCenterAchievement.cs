@@ -1,0 +1,7 @@
+//
+// GameCenterAchievement.cs
+//
+
+public class GameCenterAchievement
+{
+}

@@ -1,0 +1,7 @@
+//
+// GameCenterAchievementMetadata.cs
+//
+
+public class GameCenterAchievementMetadata
+{
+}

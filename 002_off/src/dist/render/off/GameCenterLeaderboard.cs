@@ -1,0 +1,7 @@
+//
+// GameCenterLeaderboard.cs
+//
+
+public class GameCenterLeaderboard
+{
+}
