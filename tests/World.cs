@@ -22,15 +22,18 @@ public abstract class World : IDisposable
 		Input.touches = new Touch[0];
 	}
 
-	// A scene's objects awake once the whole hierarchy stands, children before parents
+	// Children named "Parent/Child" go under an earlier one; a scene's objects awake once the whole hierarchy stands, children before parents
 	protected static T Build<T>(string name, params (string name, Type type)[] children) where T : Component
 	{
 		GameObject root = new GameObject(name);
+		Dictionary<string, GameObject> made = new Dictionary<string, GameObject> { [""] = root };
 		List<(GameObject, Type)> pending = new List<(GameObject, Type)>();
-		foreach ((string childName, Type type) in children)
+		foreach ((string path, Type type) in children)
 		{
-			GameObject child = new GameObject(childName);
-			child.transform.parent = root.transform;
+			int slash = path.LastIndexOf('/');
+			GameObject child = new GameObject(path.Substring(slash + 1));
+			child.transform.parent = made[slash < 0 ? "" : path.Substring(0, slash)].transform;
+			made[path] = child;
 			pending.Add((child, type));
 		}
 		pending.Reverse();
