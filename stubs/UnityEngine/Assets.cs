@@ -36,11 +36,6 @@ namespace UnityEngine
 		{
 			return new Object[] { new TextAsset(m_Text) { name = name } };
 		}
-
-		public void Unload(bool unloadAllLoadedObjects)
-		{
-			m_Destroyed = true;
-		}
 	}
 
 	// Fetches http(s) and file URLs for real
@@ -65,8 +60,6 @@ namespace UnityEngine
 
 		public string error { get { return m_Fetch.IsFaulted ? m_Fetch.Exception.InnerException.Message : null; } }
 
-		public string text { get { return m_Fetch.IsCompletedSuccessfully ? m_Fetch.Result : ""; } }
-
 		public AssetBundle assetBundle
 		{
 			get
@@ -80,7 +73,6 @@ namespace UnityEngine
 
 	public class AsyncOperation
 	{
-		public bool isDone;
 	}
 
 	public class Texture : Object

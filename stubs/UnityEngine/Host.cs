@@ -17,7 +17,6 @@ namespace UnityEngine
 		public static void Frame(float deltaTime = 1.0f / 60.0f)
 		{
 			Time.deltaTime = deltaTime;
-			Time.time += deltaTime;
 			Time.frameCount++;
 
 			List<MonoBehaviour> behaviours = Running();

@@ -17,16 +17,7 @@ namespace UnityEngine
 		public static Vector2 zero { get { return new Vector2(0, 0); } }
 
 		public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
-		public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
-		public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
-		public static bool operator ==(Vector2 a, Vector2 b) { return a.x == b.x && a.y == b.y; }
-		public static bool operator !=(Vector2 a, Vector2 b) { return !(a == b); }
 		public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
-		public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
-
-		public override bool Equals(object other) { return other is Vector2 && this == (Vector2)other; }
-		public override int GetHashCode() { return x.GetHashCode() ^ y.GetHashCode() << 2; }
-		public override string ToString() { return "(" + x + ", " + y + ")"; }
 	}
 
 	public struct Vector3
@@ -50,15 +41,8 @@ namespace UnityEngine
 		public static Vector3 forward { get { return new Vector3(0, 0, 1); } }
 
 		public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
-		public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
 		public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
 		public static Vector3 operator /(Vector3 a, float d) { return new Vector3(a.x / d, a.y / d, a.z / d); }
-		public static bool operator ==(Vector3 a, Vector3 b) { return a.x == b.x && a.y == b.y && a.z == b.z; }
-		public static bool operator !=(Vector3 a, Vector3 b) { return !(a == b); }
-
-		public override bool Equals(object other) { return other is Vector3 && this == (Vector3)other; }
-		public override int GetHashCode() { return x.GetHashCode() ^ y.GetHashCode() << 2 ^ z.GetHashCode() >> 2; }
-		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
 	}
 
 	public struct Quaternion
@@ -93,12 +77,6 @@ namespace UnityEngine
 			Vector3 t = Cross(u, v) * 2;
 			return v + t * q.w + Cross(u, t);
 		}
-
-		public static bool operator ==(Quaternion a, Quaternion b) { return a.x == b.x && a.y == b.y && a.z == b.z && a.w == b.w; }
-		public static bool operator !=(Quaternion a, Quaternion b) { return !(a == b); }
-
-		public override bool Equals(object other) { return other is Quaternion && this == (Quaternion)other; }
-		public override int GetHashCode() { return x.GetHashCode() ^ y.GetHashCode() << 2 ^ z.GetHashCode() >> 2 ^ w.GetHashCode() >> 1; }
 
 		private static Vector3 Cross(Vector3 a, Vector3 b)
 		{
@@ -149,8 +127,6 @@ namespace UnityEngine
 	public struct LayerMask
 	{
 		public int value;
-
-		public static implicit operator int(LayerMask mask) { return mask.value; }
 	}
 
 	public static class Mathf

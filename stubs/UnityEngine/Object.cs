@@ -86,10 +86,6 @@ namespace UnityEngine
 
 		public string tag = "Untagged";
 
-		public GameObject() : this("New Game Object")
-		{
-		}
-
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -102,8 +98,6 @@ namespace UnityEngine
 		public Transform transform { get { return m_Transform; } }
 
 		public bool active { get { return m_Active; } set { SetActive(value); } }
-
-		public bool activeSelf { get { return m_Active; } }
 
 		public bool activeInHierarchy { get { return m_Active && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy); } }
 
@@ -123,7 +117,6 @@ namespace UnityEngine
 			component.m_GameObject = this;
 			m_Components.Add(component);
 			Host.SendMessage(component, "Awake", null);
-			Host.SendMessage(component, "OnEnable", null);
 			return component;
 		}
 
@@ -209,8 +202,6 @@ namespace UnityEngine
 			set { if (m_GameObject != null) m_GameObject.name = value; else base.name = value; }
 		}
 
-		public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
-
 		public T GetComponent<T>()
 		{
 			return m_GameObject.GetComponent<T>();
@@ -225,28 +216,11 @@ namespace UnityEngine
 		{
 			return m_GameObject.GetComponent(type);
 		}
-
-		public void SendMessage(string methodName, object value = null)
-		{
-			m_GameObject.SendMessage(methodName, value);
-		}
 	}
 
 	public class Behaviour : Component
 	{
-		private bool m_Enabled = true;
-
-		public bool enabled
-		{
-			get { return m_Enabled; }
-			set
-			{
-				if (m_Enabled == value)
-					return;
-				m_Enabled = value;
-				Host.SendMessage(this, value ? "OnEnable" : "OnDisable", null);
-			}
-		}
+		public bool enabled = true;
 	}
 
 	public class MonoBehaviour : Behaviour

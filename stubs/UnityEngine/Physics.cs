@@ -4,9 +4,7 @@ namespace UnityEngine
 	public enum ForceMode
 	{
 		Force,
-		Acceleration,
-		Impulse,
-		VelocityChange
+		Impulse
 	}
 
 	public class Rigidbody : Component
@@ -15,15 +13,9 @@ namespace UnityEngine
 		public Vector3 velocity;
 		public Vector3 angularVelocity;
 
-		public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
+		public void AddForce(Vector3 force, ForceMode mode)
 		{
-			switch (mode)
-			{
-			case ForceMode.Force: velocity = velocity + force / mass * Time.deltaTime; break;
-			case ForceMode.Acceleration: velocity = velocity + force * Time.deltaTime; break;
-			case ForceMode.Impulse: velocity = velocity + force / mass; break;
-			case ForceMode.VelocityChange: velocity = velocity + force; break;
-			}
+			velocity = velocity + force / mass * (mode == ForceMode.Impulse ? 1.0f : Time.deltaTime);
 		}
 	}
 
@@ -40,7 +32,6 @@ namespace UnityEngine
 
 	public class Collision
 	{
-		public Collider collider;
 	}
 
 	public class PhysicMaterial : Object

@@ -12,7 +12,6 @@ namespace UnityEngine
 		private static readonly Stopwatch s_Clock = Stopwatch.StartNew();
 
 		public static float deltaTime { get; internal set; }
-		public static float time { get; internal set; }
 		public static int frameCount { get; internal set; }
 		public static float realtimeSinceStartup { get { return (float)s_Clock.Elapsed.TotalSeconds; } }
 	}
@@ -30,7 +29,6 @@ namespace UnityEngine
 	{
 		public int fingerId;
 		public Vector2 position;
-		public Vector2 deltaPosition;
 		public TouchPhase phase;
 	}
 
@@ -39,8 +37,6 @@ namespace UnityEngine
 	{
 		public static Vector3 acceleration;
 		public static Touch[] touches = new Touch[0];
-
-		public static int touchCount { get { return touches.Length; } }
 	}
 
 	public static class Debug
@@ -60,9 +56,7 @@ namespace UnityEngine
 	{
 		English,
 		German,
-		Italian,
-		French,
-		Spanish
+		Italian
 	}
 
 	public static class Application
@@ -74,7 +68,6 @@ namespace UnityEngine
 	public static class Screen
 	{
 		public static int width = 1024;
-		public static int height = 768;
 	}
 
 	// Keeps its keys in a file under Application.persistentDataPath, so values survive a restart
@@ -87,11 +80,6 @@ namespace UnityEngine
 			if (!File.Exists(FilePath))
 				return new Dictionary<string, string>();
 			return JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath));
-		}
-
-		public static bool HasKey(string key)
-		{
-			return Load().ContainsKey(key);
 		}
 
 		public static string GetString(string key, string defaultValue = "")

@@ -9,14 +9,12 @@ public class CustomTouch
 {
     public int          fingerId;
     public Vector2      position;
-    public Vector2      deltaPosition;
     public TouchPhase   phase;
 
     public CustomTouch(Touch touch)
     {
         fingerId = touch.fingerId;
         position = touch.position;
-        deltaPosition = touch.deltaPosition;
         phase = touch.phase;
     }
 }

@@ -51,7 +51,6 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
-            m_MultiTouch = value;
         }
     }
 
@@ -158,11 +157,6 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
-            hidden = value;
-            foreach (NuiBaseControl child in m_Children)
-            {
-                child.hiddenRecursive = value;
-            }
         }
     }
 
@@ -178,11 +172,6 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
-            disabled = value;
-            foreach (NuiBaseControl child in m_Children)
-            {
-                child.disabledRecursive = value;
-            }
         }
     }
 
@@ -198,11 +187,6 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
-            locked = value;
-            foreach (NuiBaseControl child in m_Children)
-            {
-                child.lockedRecursive = value;
-            }
         }
     }
 
