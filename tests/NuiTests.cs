@@ -96,4 +96,20 @@ public class NuiTests : World
 		Touch(TouchPhase.Ended, 20, 20);
 		Assert.Equal(1, handled);
 	}
+
+	[Fact]
+	public void FlowingTextCountsTheLinesItsTextTakesInItsWidth()
+	{
+		NuiFlowingText text = new GameObject("Text").AddComponent<NuiFlowingText>();
+		text.Size(new Vector2(7, 1));
+		text.labelText = "aaa bbb ccc";
+		Assert.Equal(2, text.lineCount);
+
+		text.labelText = "aaa\nbb";
+		Assert.Equal(2, text.lineCount);
+
+		text.scale = new Vector2(0.5f, 0.5f);
+		text.labelText = "aaa bbb ccc";
+		Assert.Equal(1, text.lineCount);
+	}
 }

@@ -141,6 +141,10 @@ public class ScreenTests : World
 		Assert.False(Hidden(root.FindElement("LessonPicture0")));
 		Press(root.FindElement("PlayButton"));
 		Assert.Equal(1, play);
+
+		new GameObject("Intro").AddComponent<IntroApp>();
+		UnityEngine.Object.Destroy(lessons.gameObject);
+		Assert.True(root.destroyed);
 	}
 
 	[Fact]
