@@ -45,6 +45,22 @@ public class StuntDataTests : World
 	}
 
 	[Fact]
+	public void TranslationsFollowTheSystemLanguageAndFallBackToEnglish()
+	{
+		Application.systemLanguage = SystemLanguage.German;
+		try
+		{
+			TextHandler.Parse(new TextAsset("FAIL\tFailed\tVersagt\tFallito\r\nBEST\tBest"));
+		}
+		finally
+		{
+			Application.systemLanguage = SystemLanguage.English;
+		}
+		Assert.Equal("Versagt", TextHandler.GetString("FAIL"));
+		Assert.Equal("Best", TextHandler.GetString("BEST"));
+	}
+
+	[Fact]
 	public void ABetterTrophyAtAHigherStageWinsTheQuickPlayPick()
 	{
 		Store("Trophies.Quick.0.1", Trophy.Silver);
