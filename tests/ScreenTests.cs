@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Dravevia;
 using UnityEngine;
 using Xunit;
@@ -145,6 +147,38 @@ public class ScreenTests : World
 		new GameObject("Intro").AddComponent<IntroApp>();
 		UnityEngine.Object.Destroy(lessons.gameObject);
 		Assert.True(root.destroyed);
+	}
+
+	[Theory]
+	[InlineData(2)]
+	[InlineData(4)]
+	public void AMetreLessonWithMorePicturesKeepsTheDistanceTextWhereTheHeadsUpSetHasNone(int texts)
+	{
+		Properties.StringValue("lesson-stuntdata", "number");
+		FieldInfo values = typeof(Properties).GetField("m_Values", BindingFlags.Static | BindingFlags.NonPublic);
+		Dictionary<string, string> data = (Dictionary<string, string>)values.GetValue(null);
+		data["lesson-stuntdata/number"] = "6";
+		data["lesson-stuntdata/texts"] = texts.ToString();
+		data["lesson-stuntdata/lesson-5"] = "Brake!";
+		try
+		{
+			NuiRoot root = Scene(
+				(typeof(NuiContainer), new[] { "PictureContainer", "ButtonsContainer" }),
+				(typeof(NuiButton), new[] { "PreviousButton", "NextButton", "PlayButton" }),
+				(typeof(NuiPicture), new[] { "LessonBackground", "LessonPicture0", "LessonPicture1", "LessonPicture2", "LessonPicture3", "LessonPicture4", "LessonPicture5" }),
+				(typeof(NuiText), new[] { "LessonTitle" }),
+				(typeof(NuiFlowingText), Enumerable.Range(0, texts).Select(i => "LessonText" + i).ToArray()));
+			new GameObject("Lessons").AddComponent<Lessons>();
+			Frames();
+
+			Assert.Equal("Hold the accelerator to build up speed", Field<string>(root.FindElement("LessonText0"), "m_Text"));
+			Assert.Equal("Brake!", Field<string>(root.FindElement("LessonText1"), "m_Text"));
+			Assert.Equal("Next", Field<string>(root.FindElement("NextButton"), "m_Text"));
+		}
+		finally
+		{
+			values.SetValue(null, null);
+		}
 	}
 
 	[Fact]

@@ -146,8 +146,10 @@ public class Lessons : CustomMonoBehaviour, IBroadcastListener
 		int ii;
 		int test;
 		string lesson;
-		for ( int jj=0; jj<m_numtexts; ++jj ){
+		for ( int jj=0; jj<m_numtexts && jj<names.Length; ++jj ){
             lesson= names[jj];
+			// a box keeps an earlier name set's text where the lesson data holds none for this name
+			if(m_text[jj]!=null && Properties.StringValue(Properties.IntValue( "lesson-stuntdata", "testto" )==1 ? "lesson-boosttest-no1" : "lesson-stuntdata",lesson)=="") continue;
 			m_text[jj]=(NuiFlowingText)m_Root.FindElement("LessonText"+jj);
 			test=Properties.IntValue( "lesson-stuntdata", "testto" );
 			if(test==1){
@@ -159,7 +161,7 @@ public class Lessons : CustomMonoBehaviour, IBroadcastListener
 		    if(m_numtexts%2==0){
 		        if(m_numtexts-jj==1){
 			       if(m_text[jj].lineCount==1){
-				        for(ii=0;ii<num;ii++){
+				        for(ii=0;ii<num && ii<names.Length;ii++){
 					        if(lesson==names[ii]){
 						        m_text[jj].Size(new Vector2(0.90f-2.0f*coords[ii],0.122f));
 					        }   
