@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Dravevia;
 using UnityEngine;
 using Xunit;
@@ -44,6 +45,20 @@ public class StuntDataTests : World
 		Assert.Equal("NOT A KEY", TextHandler.GetString("NOT A KEY"));
 	}
 
+	private static string MetresUnit(SystemLanguage language)
+	{
+		Application.systemLanguage = language;
+		try
+		{
+			StuntDataManager.PreParseTGStunts(new TextAsset("Stunts table\nLanguage\t\tEnglish; German\tMetres\tm\t\tMeter\t\n\n\n0\n\n\n\n"));
+		}
+		finally
+		{
+			Application.systemLanguage = SystemLanguage.English;
+		}
+		return (string)typeof(StuntDataManager).GetField("SDM_metresmess", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+	}
+
 	[Fact]
 	public void TranslationsFollowTheSystemLanguageAndFallBackToEnglish()
 	{
@@ -58,6 +73,8 @@ public class StuntDataTests : World
 		}
 		Assert.Equal("Versagt", TextHandler.GetString("FAIL"));
 		Assert.Equal("Best", TextHandler.GetString("BEST"));
+		Assert.Equal("Meter", MetresUnit(SystemLanguage.German));
+		Assert.Equal("m", MetresUnit(SystemLanguage.Italian));
 	}
 
 	[Fact]

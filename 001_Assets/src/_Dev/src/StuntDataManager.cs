@@ -110,7 +110,8 @@ public static partial class StuntDataManager {
     tr.ReadLine(); //throw away first line
     string[] linebits = tr.ReadLine().Split('\t');
     if (linebits[0] == "Language") {
-      int languageindex = Array.IndexOf(Application.systemLanguage.ToString().Replace(" ", string.Empty).Split(';'), linebits[2]);
+      int languageindex = Array.IndexOf(linebits[2].Replace(" ", string.Empty).Split(';'), Application.systemLanguage.ToString());
+      if (languageindex < 0) languageindex = 0;
       for (int i = 3; i < linebits.Length; i++) {
         if (linebits[i] == "Metres") {
           SDM_metresmess = linebits[i + 1 + languageindex*2];
