@@ -4,16 +4,16 @@
 public class PartDataSet
 {
     public static readonly int POWER = 0;
-    public static readonly int DRY_GRIP;
-    public static readonly int WET_GRIP;
-    public static readonly int ICE_GRIP;
-    public static readonly int DRAG;
-    public static readonly int BRAKES;
-    public static readonly int WEIGHT;
-    public static readonly int FRONT_WEIGHT;
-    public static readonly int BACK_WEIGHT;
-    public static readonly int VIEWER_APPEAL;
-    public static readonly int NUM_PROPERTIES;
+    public static readonly int DRY_GRIP = 1;
+    public static readonly int WET_GRIP = 2;
+    public static readonly int ICE_GRIP = 3;
+    public static readonly int DRAG = 4;
+    public static readonly int BRAKES = 5;
+    public static readonly int WEIGHT = 6;
+    public static readonly int FRONT_WEIGHT = 7;
+    public static readonly int BACK_WEIGHT = 8;
+    public static readonly int VIEWER_APPEAL = 9;
+    public static readonly int NUM_PROPERTIES = 10;
 
     private CarPartData.vehicleClasses m_VehicleClass;
     public CarPartData.carpartdata chassisData;
