@@ -25,7 +25,7 @@ public class Download
 	public virtual void Start()
 	{
 		Dev.Assert(m_Downloader != null);
-		Dev.Log("Download.Start: url=["+m_Url+"] fileName=["+m_FileName+"] info.WWWUrl=["+m_DownloadInfo.m_WWW.url+"]");
+		Dev.Log("Download.Start: url=["+m_Url+"] fileName=["+m_FileName+"] info.WWWUrl=["+(m_DownloadInfo!=null ? m_DownloadInfo.m_WWW.url : "")+"]");
 		Dev.Assert(m_Url.EndsWith(m_FileName));
 		m_DownloadInfo = m_Downloader.Download(m_Url, 0, OnDownloadedCB, this);
 	}
