@@ -77,4 +77,24 @@ public class VehicleTests : World
 		Assert.Equal(new[] { new Vector2(0, 2), new Vector2(16, 3.9f), new Vector2(40, 3.5f), new Vector2(51, 0) }, electric.AccPoint);
 		Assert.Equal((4.55871e6f, 0.054f, 2.7f, 1), (electric.espec, electric.drag, electric.grip, electric.gears));
 	}
+
+	[Fact]
+	public void TheAccelerometerTakesTheTiltAngleOnlyPastItsHorizontalThreshold()
+	{
+		Accelerometer accelerometer = new GameObject("Accelerometer").AddComponent<Accelerometer>();
+		try
+		{
+			Input.acceleration = new Vector3(0.9f, 0.3f, 0);
+			Frames();
+			Assert.Equal(Mathf.Atan2(0.9f, 0.3f) * Mathf.Rad2Deg, Field<float>(accelerometer, "m_Horizontal"));
+
+			Input.acceleration = new Vector3(0.5f, 0.3f, 0);
+			Frames();
+			Assert.Equal(0.0f, Field<float>(accelerometer, "m_Horizontal"));
+		}
+		finally
+		{
+			Input.acceleration = Vector3.zero;
+		}
+	}
 }

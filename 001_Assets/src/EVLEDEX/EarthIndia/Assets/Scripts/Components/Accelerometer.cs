@@ -30,7 +30,8 @@ public class Accelerometer : MonoBehaviour
 
     private void UpdateAcceleration()
     {
-        if(Mathf.Abs(Input.acceleration.x) >= m_HorizontalFactor)
+        // Input.acceleration is in g, the factors in metres per second squared
+        if(Mathf.Abs(Input.acceleration.x) * 9.81F >= m_HorizontalFactor)
         {
             // Eradicate positive and negative acceleration by using the generic Abs() function
             m_Horizontal = Mathf.Atan2(Input.acceleration.x, Input.acceleration.y) * Mathf.Rad2Deg;
