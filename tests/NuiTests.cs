@@ -67,8 +67,11 @@ public class NuiTests : World
 		inner.size = new Vector2(10, 10);
 		int presses = 0;
 		inner.onNuiButton = delegate { presses++; };
+		string changes = "";
+		container.onHiddenChanged += sender => changes += sender.name + " ";
 
 		container.visible = false;
+		container.hidden = true;
 		Assert.True(Hidden(container));
 		Touch(TouchPhase.Began, 105, 105);
 		Touch(TouchPhase.Ended, 105, 105);
@@ -79,6 +82,7 @@ public class NuiTests : World
 		Touch(TouchPhase.Began, 105, 105);
 		Touch(TouchPhase.Ended, 105, 105);
 		Assert.Equal(1, presses);
+		Assert.Equal("Container Container ", changes);
 	}
 
 	[Fact]

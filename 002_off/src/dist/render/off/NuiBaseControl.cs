@@ -149,7 +149,14 @@ public abstract class NuiBaseControl : NuiMonoBehaviour
     {
         set
         {
-            m_Hidden = value;
+            if (m_Hidden != value)
+            {
+                m_Hidden = value;
+                if (onHiddenChanged != null)
+                {
+                    onHiddenChanged(this);
+                }
+            }
         }
     }
 
