@@ -148,10 +148,10 @@ public class Lessons : CustomMonoBehaviour, IBroadcastListener
 		string lesson;
 		for ( int jj=0; jj<m_numtexts && jj<names.Length; ++jj ){
             lesson= names[jj];
-			// a box keeps an earlier name set's text where the lesson data holds none for this name
-			if(m_text[jj]!=null && Properties.StringValue(Properties.IntValue( "lesson-stuntdata", "testto" )==1 ? "lesson-boosttest-no1" : "lesson-stuntdata",lesson)=="") continue;
-			m_text[jj]=(NuiFlowingText)m_Root.FindElement("LessonText"+jj);
 			test=Properties.IntValue( "lesson-stuntdata", "testto" );
+			// a box keeps an earlier name set's text where the lesson data holds none for this name
+			if(m_text[jj]!=null && Properties.StringValue(test==1 ? "lesson-boosttest-no1" : "lesson-stuntdata",lesson)=="") continue;
+			m_text[jj]=(NuiFlowingText)m_Root.FindElement("LessonText"+jj);
 			if(test==1){
 				m_text[jj].Localise("lesson-boosttest-no1",lesson);
 			}else{
