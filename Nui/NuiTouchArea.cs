@@ -10,8 +10,6 @@ public partial class NuiTouchArea : NuiBaseControl
     protected Nui.TouchOffset   m_InactiveTouchOffset;
     protected Nui.TouchOffset   m_ActiveTouchOffset;
 
-    public TouchEventHandler    EventHandler;
-
     public NuiTouchArea()
     {
     }
@@ -92,7 +90,6 @@ public partial class NuiTouchArea : NuiBaseControl
     private void OnTouchEnded(TouchBox sender, CustomTouch touch)
     {
         m_IsActive = false;
-        Raise(EventHandler, touch);
         Raise(onTouchEnded, touch);
     }
 

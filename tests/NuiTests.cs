@@ -92,7 +92,7 @@ public class NuiTests : World
 		NuiTouchArea area = (NuiTouchArea)root.FindElement("Area");
 		area.size = new Vector2(50, 50);
 		int handled = 0;
-		area.EventHandler = delegate { handled++; };
+		area.onTouchEnded += delegate { handled++; };
 
 		Touch(TouchPhase.Began, 10, 10);
 		Touch(TouchPhase.Ended, 80, 10);

@@ -101,7 +101,7 @@ public class LocationBar : CustomMonoBehaviour
 			m_Elements[i].overlay = GetNui<NuiPicture>( "Loc-" + i + "-Selected" );
 			m_Elements[i].label = GetNui<NuiText>( "Loc-" + i + "-Text" );
 
-			m_Elements[i].touchArea.EventHandler = delegate(NuiTouchArea a, CustomTouch b)
+			m_Elements[i].touchArea.onTouchEnded += delegate(NuiTouchArea a, CustomTouch b)
 			{
 				int temp;
 				if( int.TryParse( a.name.Substring( 4, 1 ), out temp ) )
