@@ -106,7 +106,7 @@ public static partial class StuntDataManager {
     prefetchednoscoremess = SDM_noscoremess;
     prefetchedtargetcolonmess = SDM_targetcolonmess;
 
-    TextReader tr = new StringReader((file as TextAsset).text);
+    TextReader tr = new StringReader(file.text);
     tr.ReadLine(); //throw away first line
     string[] linebits = tr.ReadLine().Split('\t');
     if (linebits[0] == "Language") {

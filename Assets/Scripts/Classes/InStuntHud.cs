@@ -202,13 +202,10 @@ public class InStuntHud : MonoBehaviour
 		m_ResultText[0]=(NuiText)m_Root.FindElement( "ResultText0" );
 		m_ResultText[1]=(NuiText)m_Root.FindElement( "ResultText1" );
 
-		FAIL="FAIL";
 		FAIL = TextHandler.GetString( "FAIL" );
 	
-		SUCCESS="SUCCESS";
 		SUCCESS = TextHandler.GetString( "SUCCESS" );
 	
-		STUNTCOMPLETED="";
 		STUNTCOMPLETED = TextHandler.GetString( "STUNTCOMPLETED" );
 	
 	}

@@ -163,9 +163,7 @@ public class InStuntScoreboard : MonoBehaviour
 	
 		m_mtype=(int)Stunt.Measure.Metre;
 
-		SCORE="SCORE";
 		SCORE = TextHandler.GetString( "SCORE" );
-		BEST="BEST";
 		BEST = TextHandler.GetString( "BEST" );
 	}
 	

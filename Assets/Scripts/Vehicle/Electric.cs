@@ -3,17 +3,17 @@ using UnityEngine;
 public class Electric : EnginePropertiesClass {
 	// Use this for initialization
 	void Start () {
-		espec = (float) 4.55871e6;
+		espec = 4.55871e6f;
 		drag = 0.054f;
-		grip = (float) 2.7;
-		AccPoint[0].x = (float) 0;
-		AccPoint[0].y = (float) 2;
-		AccPoint[1].x = (float) 16;
-		AccPoint[1].y = (float) 3.9;
-		AccPoint[2].x = (float) 40;
-		AccPoint[2].y = (float) 3.5;
-		AccPoint[3].x = (float) 51;
-		AccPoint[3].y = (float) 0;
+		grip = 2.7f;
+		AccPoint[0].x = 0;
+		AccPoint[0].y = 2;
+		AccPoint[1].x = 16;
+		AccPoint[1].y = 3.9f;
+		AccPoint[2].x = 40;
+		AccPoint[2].y = 3.5f;
+		AccPoint[3].x = 51;
+		AccPoint[3].y = 0;
 		revs = 0.0f;
 		gears = 1;
 	
