@@ -2,7 +2,7 @@ using  UnityEngine;
 using  System.Collections.Generic;
 
 /// <summary>
-/// Plays background music tracks (logic component).
+/// Plays background music tracks.
 /// </summary>
 public class MusicPlayer : MonoBehaviour
 {

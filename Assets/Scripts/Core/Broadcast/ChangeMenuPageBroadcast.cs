@@ -1,7 +1,7 @@
 using  UnityEngine;
 
 /// <summary>
-/// Broadcast event for transitioning between menu pages (logic component).
+/// Broadcast event for transitioning between menu pages.
 /// </summary>
 public class ChangeMenuPageBroadcast : GenericBroadcast<ChangeMenuPageBroadcast.Content>
 {

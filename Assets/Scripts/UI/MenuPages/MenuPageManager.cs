@@ -1,7 +1,7 @@
 using  UnityEngine;
 
 /// <summary>
-/// Singleton manager for menu pages (logic component).
+/// Singleton manager for menu pages.
 /// </summary>
 public class MenuPageManager : CustomMonoBehaviour, IBroadcastListener
 {

@@ -1,7 +1,7 @@
 using  UnityEngine;
 
 /// <summary>
-/// Promotion for more titles from the publisher (logic component).
+/// Promotion for more titles from the publisher.
 /// </summary>
 public class MoreFromTheEVLEDEX : MonoBehaviour
 {

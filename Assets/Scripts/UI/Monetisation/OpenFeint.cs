@@ -1,5 +1,5 @@
 /// <summary>
-/// OpenFeint client interface (external SDK wrapper).
+/// OpenFeint client interface.
 /// </summary>
 public partial class OpenFeint
 {
