@@ -75,9 +75,9 @@ public class InStuntUI : MonoBehaviour
 		
 		m_SocialContainer=(NuiContainer)m_Root.FindElement( "SocialContainer" );
 		m_FacebookButton=(NuiButton)m_Root.FindElement( "FacebookButton" );
-		m_FacebookButton.onNuiButton=OnFacebookButtonButton_NuiButton;
+		m_FacebookButton.onNuiButton=OnFacebookButton_NuiButton;
 		m_TwitterButton=(NuiButton)m_Root.FindElement( "TwitterButton" );
-		m_TwitterButton.onNuiButton=OnTwitterButtonButton_NuiButton;
+		m_TwitterButton.onNuiButton=OnTwitterButton_NuiButton;
 	}
 	
 	void Update()
@@ -209,13 +209,13 @@ public class InStuntUI : MonoBehaviour
 			onChallengeFriends();
 	}
 	
-	private void OnFacebookButtonButton_NuiButton(NuiButton a,CustomTouch b) 
+	private void OnFacebookButton_NuiButton(NuiButton a,CustomTouch b) 
 	{
 		if ( onFacebook!=null )
 			onFacebook();
 	}
 	
-	private void OnTwitterButtonButton_NuiButton(NuiButton a,CustomTouch b) 
+	private void OnTwitterButton_NuiButton(NuiButton a,CustomTouch b) 
 	{
 		if ( onTwitter!=null )
 			onTwitter();

@@ -14,7 +14,7 @@ public class InitOpenFeint : MonoBehaviour
 
         if (scripts.Length > 0)
         {
-            ServerOSS m_oss = scripts[0].GetComponent("ServerOSS") as ServerOSS;
+            ServerOSS oss = scripts[0].GetComponent("ServerOSS") as ServerOSS;
             try
             {
                 OpenFeintSettings settings = new OpenFeintSettings("YOUR_PRODUCT_KEY", "YOUR_PRODUCT_SECRET",
@@ -42,7 +42,7 @@ public class InitOpenFeint : MonoBehaviour
 				if(!OpenFeint.IsUserLoggedIn) {
 					OpenFeint.LaunchDashboard(true);
 				} else {
-					m_oss.Validate();
+					oss.Validate();
 				}
 				
 			}
