@@ -1,5 +1,5 @@
 ///////////////////////////////////////////////////////////////////////////////
-// SBroadcastListenerHelper.cs
+// BroadcastListenerHelper.cs
 //
 // Provides a convenient class to make it easier for a class to attach and
 // detach itself to particular broadcasts from the BroadcastManager.

@@ -1,5 +1,5 @@
 ///////////////////////////////////////////////////////////////////////////////
-// SBroadcastManager.cs
+// BroadcastManager.cs
 //
 // The BroadcastManager is a source and relay for IBroadcast broadcasts from 
 // and to any IBroadcastListener broadcast listener.
