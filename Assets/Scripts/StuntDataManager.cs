@@ -219,10 +219,11 @@ public static partial class StuntDataManager {
     
     for (int stunt2 = 0; stunt2 < TotalNumberOfStunts; stunt2++) {
       int challenge2 = 0;
-      availablestage = Quickplay.GetWhichStatesAvailable( stunt2, challenge2);
+      bool[] stuntstages = Quickplay.GetWhichStatesAvailable( stunt2, challenge2);
       for (int stage2 = 0; stage2 < 3; stage2++) {
-        if ( ! availablestage[stage2] )
+        if ( ! stuntstages[stage2] )
           continue;
+        availablestage[stage2] = true;
 
         Trophies.Trophy t = Trophies.Quick_Get(stunt2, stage2);
         if ((int)t > best[stage2])

@@ -221,7 +221,7 @@ public class Analytics : GABehaviour
 
 		Dictionary<string, int?> dict = new Dictionary<string, int?>();
 		dict.Add(GAItemTypes.XP, xp);
-		dict.Add(NUTS, null);dict.Add(DOLLARS, null);
+		dict.Add(NUTS, nuts);dict.Add(DOLLARS, dollars);
 
 		GameAnalytics.FlowEvent(state, dict);
 	}

@@ -35,7 +35,7 @@ public class ApplyForce : MonoBehaviour
 	            body.AddForce(m_EntryForceDirection.forward * m_EntryForce, ForceMode.Impulse);
 	        }
 	
-	        while(timer < m_SustainedEntryForceDuration)
+	        while((timer < m_SustainedEntryForceDuration) && (m_EntryForceDirection != null))
 	        {
 	            timer += Time.deltaTime;
 				body.AddForce(m_EntryForceDirection.forward * m_SustainedEntryForce, ForceMode.Force);
@@ -55,10 +55,10 @@ public class ApplyForce : MonoBehaviour
 	            body.AddForce(m_ExitForceDirection.forward * m_ExitForce, ForceMode.Impulse);
 	        }
 	
-	        while(timer < m_SustainedExitForceDuration)
+	        while((timer < m_SustainedExitForceDuration) && (m_ExitForceDirection != null))
 	        {
 	            timer += Time.deltaTime;
-				body.AddForce(m_ExitForceDirection.forward * m_SustainedExitForce, ForceMode.Impulse);
+				body.AddForce(m_ExitForceDirection.forward * m_SustainedExitForce, ForceMode.Force);
 	            yield return 0;
 	        }
 		}
